@@ -11,10 +11,11 @@ public class admob_mannager : MonoBehaviour {
 		set;
 	}
 
-	void Start () {
-		// Instance is assigned in Start, so it stays null for callers that run earlier.
+	void Awake () {
 		Instance = this;
+	}
 
+	void Start () {
 		DontDestroyOnLoad(gameObject);
 		admob.Admob.Instance().initAdmob(banner_id, Instant_id);
 		admob.Admob.Instance().loadInterstitial();
